@@ -1,0 +1,17 @@
+-- Each bound call returns its flag first, then its results.
+local UYColor, UYFont = ZALBENO.UYColor, ZALBENO.UYFont
+
+for q = 0, 5 do
+	local _, name = UYColor.Quality2ColorName(q)
+	local _, hex = UYColor.Quality2Color16(q)
+	print(string.format("quality %d: <color=#%s>%s</color>", q, hex, name))
+end
+
+local _, q = UYColor.NpcID2Quality(1004)
+local _, name = UYColor.Quality2ColorName(q)
+print("NPC 1004 is " .. name)
+
+local font = UYFont.defaultFont
+print(string.format("default font: size %d, style %d, colour r=%.2f", font.size, font.style, font.color.r))
+font.size = UYFont.SizeTitle
+print("title size: " .. font.size)

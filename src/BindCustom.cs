@@ -1,0 +1,13 @@
+using System;
+
+/// <summary>
+/// The game's bind list: LuaSvr runs every reg here before the game's scripts start.
+/// </summary>
+public class BindCustom {
+	public static Action<IntPtr>[] GetBindList() {
+		return new Action<IntPtr>[] {
+			Lua_ZALBENO_UYColor.reg,
+			Lua_ZALBENO_UYFont.reg,
+		};
+	}
+}

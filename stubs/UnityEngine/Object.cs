@@ -1,0 +1,56 @@
+// Stand-in of the Unity engine: objects, logging and resources, each doing the plain thing.
+using System;
+using System.IO;
+
+namespace UnityEngine {
+	public class Object {
+		internal bool destroyed;
+
+		public string name { get; set; }
+
+		// Like the engine, a destroyed object compares equal to null.
+		public static bool operator ==(Object a, Object b) {
+			bool aNull = ReferenceEquals(a, null) || a.destroyed;
+			bool bNull = ReferenceEquals(b, null) || b.destroyed;
+			return aNull || bNull ? aNull && bNull : ReferenceEquals(a, b);
+		}
+
+		public static bool operator !=(Object a, Object b) { return !(a == b); }
+		public static implicit operator bool(Object o) { return o != null; }
+		public override bool Equals(object o) { return ReferenceEquals(this, o); }
+		public override int GetHashCode() { return base.GetHashCode(); }
+		public override string ToString() { return name + " (" + GetType().Name + ")"; }
+	}
+
+	public static class Debug {
+		public static void Log(object message) { Console.WriteLine(message); }
+		public static void LogWarning(object message) { Console.Error.WriteLine("Warning: " + message); }
+		public static void LogError(object message) { Console.Error.WriteLine("Error: " + message); }
+	}
+
+	public class TextAsset : Object {
+		public string text { get; internal set; }
+	}
+
+	public static class Resources {
+		// The folder Resources/ beside the program; the file is found with or without an extension.
+		static string find(string path) {
+			string dir = Path.Combine(AppContext.BaseDirectory, "Resources", Path.GetDirectoryName(path) ?? "");
+			if (!Directory.Exists(dir))
+				return null;
+			foreach (string f in Directory.GetFiles(dir, Path.GetFileName(path) + "*"))
+				if (Path.GetFileNameWithoutExtension(f) == Path.GetFileName(path) || Path.GetFileName(f) == Path.GetFileName(path))
+					return f;
+			return null;
+		}
+
+		public static T Load<T>(string path) where T : Object {
+			string file = find(path);
+			if (file == null)
+				return null;
+			if (typeof(T) == typeof(TextAsset))
+				return new TextAsset { name = Path.GetFileNameWithoutExtension(file), text = File.ReadAllText(file) } as T;
+			return null;
+		}
+	}
+}
