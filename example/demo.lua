@@ -15,3 +15,10 @@ local font = UYFont.defaultFont
 print(string.format("default font: size %d, style %d, colour r=%.2f", font.size, font.style, font.color.r))
 font.size = UYFont.SizeTitle
 print("title size: " .. font.size)
+
+local M = BrivaBex.MathUtil
+local _, v = M.ParseVector3("1.5,2,-3")
+local _, s = M.Vec3ToCfgStr(v, 2)
+local _, hex = M.Color2HexStr(UYColor.Golden)
+local _, sum = M.CalcExpress("(2+3)*4-6/2")
+print("vector " .. s .. ", golden " .. hex .. ", (2+3)*4-6/2 = " .. sum)

@@ -8,6 +8,7 @@ public class BindCustom {
 		return new Action<IntPtr>[] {
 			Lua_ZALBENO_UYColor.reg,
 			Lua_ZALBENO_UYFont.reg,
+			Lua_BrivaBex_MathUtil.reg,
 		};
 	}
 }

@@ -10,6 +10,9 @@ public abstract class LuaTest {
 	protected readonly LuaSvr svr = new LuaSvr();
 
 	protected LuaTest() {
+		BrivaBex.MathUtil._DigSpliters = new[] { ',', ';' };
+		BrivaBex.MathUtil._IntegerSpliters = new[] { ',', ';', '|' };
+		BrivaBex.MathUtil.ZeroQuaternion = new UnityEngine.Quaternion(0, 0, 0, 0);
 		ZALBENO.UYFont.defaultFont = new ZALBENO.UYFont();
 	}
 
