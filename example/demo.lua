@@ -22,3 +22,6 @@ local _, s = M.Vec3ToCfgStr(v, 2)
 local _, hex = M.Color2HexStr(UYColor.Golden)
 local _, sum = M.CalcExpress("(2+3)*4-6/2")
 print("vector " .. s .. ", golden " .. hex .. ", (2+3)*4-6/2 = " .. sum)
+
+local ok, graphic = UnityEngine.UI.YMaskableGraphic()
+print("a masking graphic: " .. tostring(ok))

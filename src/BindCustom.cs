@@ -9,6 +9,7 @@ public class BindCustom {
 			Lua_ZALBENO_UYColor.reg,
 			Lua_ZALBENO_UYFont.reg,
 			Lua_BrivaBex_MathUtil.reg,
+			Lua_UnityEngine_UI_YMaskableGraphic.reg,
 		};
 	}
 }

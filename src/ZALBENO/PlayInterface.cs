@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BrivaBex;
 using UnityEngine;
 
 
@@ -11,6 +12,23 @@ namespace ZALBENO
 	public static class PlayInterface
 	{
 		static Dictionary< int, int > _NpcTypes;
+		static SpriteMgr _SpriteMgr;
+
+		public static GamePerformanceMgr gamePerformanceMgr = new GamePerformanceMgr();
+
+
+		/// <summary>
+		/// The sprite manager, on an object of its own that lives as long as the game.
+		/// </summary>
+		public static SpriteMgr spriteMgr
+		{
+			get
+			{
+				if (_SpriteMgr == null)
+					_SpriteMgr = new GameObject("SpriteMgr").AddComponent< SpriteMgr >();
+				return _SpriteMgr;
+			}
+		}
 
 
 		static List< string[] > ReadTable(string path)
@@ -29,6 +47,24 @@ namespace ZALBENO
 					rows.Add(lines[i].Split('\t'));
 			}
 			return rows;
+		}
+
+
+		/// <summary>
+		/// Fills both dictionaries from the GUI config table: "image" rows give a name and an image
+		/// ID, "button" rows a name, the image, highlight, pressed and disabled IDs and a font
+		/// size.
+		/// </summary>
+		public static void ReadYGuiConfig(Dictionary< string, YImageCfg > imageDic, Dictionary< string, YButtonCfg > buttonDic)
+		{
+			foreach (string[] row in ReadTable("GuiConfig"))
+			{
+				if (row[0] == "image")
+					imageDic[row[1]] = new YImageCfg(row[1], MathUtil.ParseResID(row[2]));
+				else if (row[0] == "button")
+					buttonDic[row[1]] = new YButtonCfg(row[1], MathUtil.ParseResID(row[2]), MathUtil.ParseResID(row[3]),
+						MathUtil.ParseResID(row[4]), MathUtil.ParseResID(row[5]), MathUtil.ParseInt(row[6]));
+			}
 		}
 
 

@@ -3,6 +3,7 @@ using UnityEngine.UI;
 using System.Linq;
 using System.Collections.Generic;
 using BrivaBex;
+using UYBase;
 
 
 namespace ZALBENO

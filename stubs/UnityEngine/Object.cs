@@ -3,7 +3,7 @@ using System;
 using System.IO;
 
 namespace UnityEngine {
-	public class Object {
+	public partial class Object {
 		internal bool destroyed;
 
 		public string name { get; set; }
@@ -48,8 +48,14 @@ namespace UnityEngine {
 			string file = find(path);
 			if (file == null)
 				return null;
+			string name = Path.GetFileNameWithoutExtension(file);
 			if (typeof(T) == typeof(TextAsset))
-				return new TextAsset { name = Path.GetFileNameWithoutExtension(file), text = File.ReadAllText(file) } as T;
+				return new TextAsset { name = name, text = File.ReadAllText(file) } as T;
+			// Art is not decoded: any file found gives a blank placeholder of fixed size.
+			if (typeof(T) == typeof(Texture2D) || typeof(T) == typeof(Texture))
+				return new Texture2D(64, 64) { name = name } as T;
+			if (typeof(T) == typeof(Sprite))
+				return new Sprite { name = name, texture = new Texture2D(64, 64) { name = name } } as T;
 			return null;
 		}
 	}

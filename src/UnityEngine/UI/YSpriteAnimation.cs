@@ -35,10 +35,11 @@ namespace UnityEngine.UI
             set {
                 if (_ImageID == value)
                     return;
-                _ImageID = value;
-                // Stop uses _RawImage, which exists only after play has started at runtime.
+                // Clear releases the old sheet's load and drops the prepared texture, so it runs
+                // before the ID changes and the next Play loads the new sheet.
                 if (Application.isPlaying)
-                    Stop();
+                    Clear();
+                _ImageID = value;
             }
         }
 
@@ -143,10 +144,12 @@ namespace UnityEngine.UI
 
         public void Play()
         {
+            _LoopCount = -1;
+            // Once shows the last frame for one interval too, as each loop of Play(loopCount) does.
             if (_PlayModel == PlayModel.Loop)
                 _LifeTime = -1.0f;
             else if (_PlayModel == PlayModel.Once)
-                _LifeTime = _Duration;
+                _LifeTime = _InternalTime * _Count;
 
             _Play();
         }
@@ -182,6 +185,7 @@ namespace UnityEngine.UI
         public void PlayDuration(float duration)
         {
             _LifeTime = duration;
+            _LoopCount = -1;
             _Play();
         }
 
@@ -337,10 +341,9 @@ namespace UnityEngine.UI
             if (_RawImage == null || !_RawImage.enabled)
                 return;
 
-            // Elapsed time is measured from _BeginPlayTime and keeps counting while paused.
-            // Continue therefore resumes at the frame for the full elapsed time, and the lifetime
-            // includes the pause.
-            _RunTime = Time.time - _BeginPlayTime;
+            // Only the time played counts (from the start of play or the last frame), so
+            // Continue resumes at the paused frame and the lifetime leaves out the pause.
+            _RunTime += Time.time - Mathf.Max(_BeginPlayTime, Time.time - Time.deltaTime);
 
             if (_LifeTime > 0 && _RunTime >= _LifeTime) {
                 AutoClose();
