@@ -10,6 +10,8 @@ public class Program {
 		string script = args.Length > 0 ? args[0] : "example/demo.lua";
 		float seconds = args.Length > 1 ? float.Parse(args[1], System.Globalization.CultureInfo.InvariantCulture) : 0;
 		var svr = new LuaSvr();
+		// What the engine hands the script, as a prefab would hold it.
+		svr["label"] = new UnityEngine.GameObject("label").AddComponent<UnityEngine.UI.YLabel>();
 		try {
 			svr.doFile(script);
 			UnityEngine.EngineLoop.Play(seconds);

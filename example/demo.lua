@@ -25,3 +25,11 @@ print("vector " .. s .. ", golden " .. hex .. ", (2+3)*4-6/2 = " .. sum)
 
 local ok, graphic = UnityEngine.UI.YMaskableGraphic()
 print("a masking graphic: " .. tostring(ok))
+
+-- A label, when the host hands one over.
+if label then
+	label.text = "Hello from Lua"
+	label.fontSize = UYFont.SizeBig
+	label.configColor = "Golden"
+	print(string.format("label: '%s', %g x %g preferred", label.text, label.preferredWidth, label.preferredHeight))
+end

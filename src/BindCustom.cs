@@ -10,6 +10,7 @@ public class BindCustom {
 			Lua_ZALBENO_UYFont.reg,
 			Lua_BrivaBex_MathUtil.reg,
 			Lua_UnityEngine_UI_YMaskableGraphic.reg,
+			Lua_UnityEngine_UI_YLabel.reg,
 		};
 	}
 }

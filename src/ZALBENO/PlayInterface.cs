@@ -12,6 +12,7 @@ namespace ZALBENO
 	public static class PlayInterface
 	{
 		static Dictionary< int, int > _NpcTypes;
+		static Dictionary< string, string > _LanStrings;
 		static SpriteMgr _SpriteMgr;
 
 		public static GamePerformanceMgr gamePerformanceMgr = new GamePerformanceMgr();
@@ -65,6 +66,23 @@ namespace ZALBENO
 					buttonDic[row[1]] = new YButtonCfg(row[1], MathUtil.ParseResID(row[2]), MathUtil.ParseResID(row[3]),
 						MathUtil.ParseResID(row[4]), MathUtil.ParseResID(row[5]), MathUtil.ParseInt(row[6]));
 			}
+		}
+
+
+		/// <summary>
+		/// The language table's string for a key, or null when the table has no such key.
+		/// </summary>
+		public static string GetLanString(string key)
+		{
+			if (_LanStrings == null)
+			{
+				_LanStrings = new Dictionary< string, string >();
+				foreach (string[] row in ReadTable("Language"))
+					_LanStrings[row[0]] = row[1];
+			}
+			string text;
+			_LanStrings.TryGetValue(key ?? "", out text);
+			return text;
 		}
 
 

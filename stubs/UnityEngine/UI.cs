@@ -20,7 +20,9 @@ namespace UnityEngine {
 		public Rect rect { get { return new Rect(0, 0, texture.width, texture.height); } }
 	}
 
-	public class Material : Object {}
+	public class Material : Object {
+		public Texture mainTexture { get; set; }
+	}
 
 	public struct UIVertex {
 		public Vector3 position;
