@@ -11,6 +11,10 @@ public class BindCustom {
 			Lua_BrivaBex_MathUtil.reg,
 			Lua_UnityEngine_UI_YMaskableGraphic.reg,
 			Lua_UnityEngine_UI_YLabel.reg,
+			Lua_UnityEngine_UI_YTouchableGraphic.reg,
+			Lua_UnityEngine_UI_YTouchableImage.reg,
+			Lua_UnityEngine_UI_YTouchableLabel.reg,
+			Lua_UnityEngine_EventSystems_YEventTrigger_YEntry.reg,
 		};
 	}
 }

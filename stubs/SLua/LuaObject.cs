@@ -57,12 +57,12 @@ function slua.finish(t, c, key, parent, ctor)
 	classes[key] = c
 	setmetatable(t, {
 		__index = function(_, k) return get(c, 'sm', 'sg', 'ss', t, k) end,
-		__newindex = function(_, k, v) set(c, 'sg', 'ss', t, k, v) end,
+		__newindex = function(_, k, v) return set(c, 'sg', 'ss', t, k, v) end,
 		__call = ctor and function(_, ...) return ctor(...) end,
 	})
 	mts[key] = {
 		__index = function(o, k) return get(c, 'm', 'g', 's', o, k) end,
-		__newindex = function(o, k, v) set(c, 'g', 's', o, k, v) end,
+		__newindex = function(o, k, v) return set(c, 'g', 's', o, k, v) end,
 		__eq = eq, __tostring = tostr, __gc = gc, __name = key,
 	}
 end
@@ -404,7 +404,7 @@ return slua";
 			}
 			else if (t == typeof(object)) {
 				if (lt == LuaType.Number)
-					return L.IsInteger(p) ? L.ToInteger(p) : L.ToNumber(p);
+					return L.IsInteger(p) ? (object)L.ToInteger(p) : L.ToNumber(p);
 				if (lt == LuaType.String)
 					return L.ToString(p, false);
 				if (lt == LuaType.Boolean)
