@@ -15,6 +15,8 @@ public class BindCustom {
 			Lua_UnityEngine_UI_YTouchableImage.reg,
 			Lua_UnityEngine_UI_YTouchableLabel.reg,
 			Lua_UnityEngine_EventSystems_YEventTrigger_YEntry.reg,
+			Lua_UnityEngine_UI_YButton.reg,
+			Lua_UnityEngine_UI_YToggle.reg,
 		};
 	}
 }
