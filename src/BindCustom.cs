@@ -17,6 +17,7 @@ public class BindCustom {
 			Lua_UnityEngine_EventSystems_YEventTrigger_YEntry.reg,
 			Lua_UnityEngine_UI_YButton.reg,
 			Lua_UnityEngine_UI_YToggle.reg,
+			Lua_UnityEngine_UI_YMovie.reg,
 		};
 	}
 }

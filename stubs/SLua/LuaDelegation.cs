@@ -22,6 +22,9 @@ namespace SLua {
 					LuaObject.push(L, a);
 				try {
 					LuaObject.call(L, args.Length, 1);
+					// A check that returns nothing is false, as Lua reads it.
+					if (ret == typeof(bool))
+						return L.ToBoolean(-1);
 					return ret == typeof(void) ? null : LuaObject.toType(L, -1, ret);
 				}
 				finally {

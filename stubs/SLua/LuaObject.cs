@@ -348,7 +348,7 @@ return slua";
 			if (p < 0)
 				p = L.GetTop() + p + 1;
 			LuaType lt = L.Type(p);
-			if (t == typeof(bool))
+			if (t == typeof(bool) && lt == LuaType.Boolean)
 				return L.ToBoolean(p);
 			if (lt == LuaType.Nil || lt == LuaType.None) {
 				if (!t.IsValueType)

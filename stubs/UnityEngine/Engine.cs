@@ -20,6 +20,7 @@ namespace UnityEngine {
 
 	public static class Application {
 		public static bool isPlaying { get { return true; } }
+		public static string streamingAssetsPath { get { return System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets"); } }
 	}
 
 	public static class Time {

@@ -341,9 +341,9 @@ namespace UnityEngine.UI
             if (_RawImage == null || !_RawImage.enabled)
                 return;
 
-            // Only the time played counts (from the start of play or the last frame), so
+            // Only the frames played count (none yet when play began in this frame), so
             // Continue resumes at the paused frame and the lifetime leaves out the pause.
-            _RunTime += Time.time - Mathf.Max(_BeginPlayTime, Time.time - Time.deltaTime);
+            _RunTime += _BeginPlayTime == Time.time ? 0 : Time.deltaTime;
 
             if (_LifeTime > 0 && _RunTime >= _LifeTime) {
                 AutoClose();
