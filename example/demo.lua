@@ -33,3 +33,30 @@ if label then
 	label.configColor = "Golden"
 	print(string.format("label: '%s', %g x %g preferred", label.text, label.preferredWidth, label.preferredHeight))
 end
+
+-- The window the host built, as its prefab lays it out.
+if window then
+	window:Init()
+	window.title = "Bag"
+	window:SetChildText("RootUI/Name", "Sword of Dawn")
+	local _, name = window:GetYLabel("RootUI/Name")
+	local _, missing = window:TryGetChild("RootUI/Nothing")
+	print(string.format("window %s '%s': name '%s', close button %s, missing child %s",
+		window.Name, window.title, name.text, tostring(window.CloseButtonExist), tostring(missing)))
+
+	local _, confirm = window:GetYButton("RootUI/Confirm")
+	confirm.text = "OK"
+	local _, go = window:GetChild("RootUI/Confirm")
+	local _, confirmLabel = ZALBENO.UIUtil.GetYLabel(go, "Label")
+	local _, slider = window:GetSlider("RootUI/Volume")
+	print("confirm says '" .. confirmLabel.text .. "', volume slider " .. tostring(slider ~= nil))
+
+	local _, widget = window:LoadWidget("ItemCell", 0, nil)
+	print("widget loaded: " .. tostring(widget ~= nil))
+
+	window:SetClickCheckHandler({}, function(target)
+		print("close asked")
+		return true
+	end)
+	print("visible: " .. tostring(window.Visible))
+end

@@ -18,6 +18,9 @@ public class BindCustom {
 			Lua_UnityEngine_UI_YButton.reg,
 			Lua_UnityEngine_UI_YToggle.reg,
 			Lua_UnityEngine_UI_YMovie.reg,
+			Lua_ZALBENO_Window.reg,
+			Lua_ZALBENO_UIUtil.reg,
+			Lua_ZALBENO_YScrollItemGroup.reg,
 		};
 	}
 }

@@ -81,6 +81,37 @@ namespace UnityEngine {
 		}
 	}
 
+	public partial class Object {
+		// Clones the object with its children and their components' fields; the clone wakes once
+		// it is whole, under parent when one is given.
+		public static GameObject Instantiate(GameObject original, Transform parent = null) {
+			GameObject clone = copy(original, parent);
+			clone.name = original.name + "(Clone)";
+			clone.SetActive(original.activeSelf);
+			return clone;
+		}
+
+		static GameObject copy(GameObject original, Transform parent) {
+			var clone = new GameObject(original.name);
+			clone.SetActive(false);
+			clone.transform.SetParent(parent);
+			var rect = (RectTransform)clone.transform;
+			rect.sizeDelta = ((RectTransform)original.transform).sizeDelta;
+			rect.anchoredPosition = ((RectTransform)original.transform).anchoredPosition;
+			foreach (Component c in original.components.Skip(1)) {
+				Component d = clone.attach((Component)Activator.CreateInstance(c.GetType()));
+				for (Type t = c.GetType(); t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
+					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+						f.SetValue(d, f.GetValue(c));
+				if (c is Behaviour b)
+					((Behaviour)d).enabled = b.enabled;
+			}
+			foreach (Transform child in original.transform.children)
+				copy(child.gameObject, clone.transform).SetActive(child.gameObject.activeSelf);
+			return clone;
+		}
+	}
+
 	public sealed class GameObject : Object {
 		internal static readonly List<GameObject> all = new List<GameObject>();
 		internal readonly List<Component> components = new List<Component>();
@@ -90,6 +121,13 @@ namespace UnityEngine {
 			this.name = name;
 			all.Add(this);
 			attach(new RectTransform());
+		}
+
+		// A prefab: an object kept out of the scene, to be cloned by Instantiate.
+		internal static GameObject prefab(string name) {
+			var go = new GameObject(name);
+			all.Remove(go);
+			return go;
 		}
 
 		public Transform transform { get { return (Transform)components[0]; } }
@@ -220,6 +258,11 @@ namespace UnityEngine {
 		public int childCount { get { return children.Count; } }
 		public Vector3 localPosition { get; set; }
 		public Vector3 localScale { get; set; } = Vector3.one;
+
+		public void SetSiblingIndex(int index) {
+			parent.children.Remove(this);
+			parent.children.Insert(Math.Min(Math.Max(index, 0), parent.children.Count), this);
+		}
 
 		public Transform GetChild(int index) {
 			return children[index];

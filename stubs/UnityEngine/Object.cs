@@ -54,6 +54,8 @@ namespace UnityEngine {
 			// Art is not decoded: any file found gives a blank placeholder of fixed size.
 			if (typeof(T) == typeof(Texture2D) || typeof(T) == typeof(Texture))
 				return new Texture2D(64, 64) { name = name } as T;
+			if (typeof(T) == typeof(GameObject))
+				return GameObject.prefab(name) as T;
 			if (typeof(T) == typeof(Sprite))
 				return new Sprite { name = name, texture = new Texture2D(64, 64) { name = name } } as T;
 			return null;

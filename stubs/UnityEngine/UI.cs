@@ -182,3 +182,21 @@ namespace UnityEngine.UI {
 		public override Texture mainTexture { get { return m_Texture; } }
 	}
 }
+
+namespace UnityEngine.UI {
+	// The engine's standard controls, as plain as the game's code needs them.
+	public class Image : MaskableGraphic {}
+
+	public class Text : MaskableGraphic {
+		public string text { get; set; } = "";
+	}
+
+	public class Button : Selectable {}
+	public class Slider : Selectable {}
+	public class Scrollbar : Selectable {}
+	public class Toggle : Selectable {}
+
+	public class InputField : Selectable {
+		public string text { get; set; } = "";
+	}
+}
