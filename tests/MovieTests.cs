@@ -21,7 +21,8 @@ public class MovieTests : LuaTest {
 			movie:Play(true)
 			width, playing = movie.videoWidth, movie.playing");
 		Assert.Equal("640 true", Run("return width .. ' ' .. tostring(playing)"));
-		Assert.NotNull(movie.GetComponent<RawImage>() == null ? null : movie.currentTexture);
+		Assert.NotNull(movie.currentTexture);
+		Assert.Equal(0.5f, movie.GetComponent<UnityEngine.Video.VideoPlayer>().GetDirectAudioVolume(0));
 		EngineLoop.Play(2);
 		Assert.Equal("0", Run("return tostring(#ended)"));
 		EngineLoop.Play(1.5f);

@@ -17,16 +17,5 @@ namespace SLua {
 		internal void push(Lua L) {
 			L.RawGetInteger(LuaRegistry.Index, r);
 		}
-
-		public object this[string key] {
-			get {
-				Lua L = Lua.FromIntPtr(l);
-				push(L);
-				L.GetField(-1, key);
-				object v = LuaObject.toType(L, -1, typeof(object));
-				L.Pop(2);
-				return v;
-			}
-		}
 	}
 }

@@ -27,8 +27,6 @@ namespace UnityEngine {
 		public static float time { get; internal set; }
 		public static float deltaTime { get; internal set; }
 		public static float unscaledTime { get { return time; } }
-		public static float unscaledDeltaTime { get { return deltaTime; } }
-		public static int frameCount { get; internal set; }
 	}
 
 	// Stand-in entry, not the engine's: the host and tests play frames with it. A frame advances
@@ -37,7 +35,6 @@ namespace UnityEngine {
 		public static void Frame(float deltaTime) {
 			Time.deltaTime = deltaTime;
 			Time.time += deltaTime;
-			Time.frameCount++;
 			var live = GameObject.all.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<Behaviour>().ToList();
 			foreach (Behaviour b in live.Where(b => !b.started && b.isActiveAndEnabled)) {
 				b.started = true;
@@ -256,8 +253,6 @@ namespace UnityEngine {
 
 		public Transform parent { get; private set; }
 		public int childCount { get { return children.Count; } }
-		public Vector3 localPosition { get; set; }
-		public Vector3 localScale { get; set; } = Vector3.one;
 
 		public void SetSiblingIndex(int index) {
 			parent.children.Remove(this);
@@ -321,11 +316,5 @@ namespace UnityEngine {
 		public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
 		public Vector2 anchoredPosition { get; set; }
 		public Rect rect { get { return new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y); } }
-
-		public void SetSizeWithCurrentAnchors(RectTransform.Axis axis, float size) {
-			sizeDelta = axis == Axis.Horizontal ? new Vector2(size, sizeDelta.y) : new Vector2(sizeDelta.x, size);
-		}
-
-		public enum Axis { Horizontal, Vertical }
 	}
 }

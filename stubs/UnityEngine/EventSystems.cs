@@ -1,20 +1,9 @@
 // Stand-in of the Unity engine's event system: event data, trigger kinds and the handler
 // interfaces that the engine calls on a component for each pointer or navigation event.
 namespace UnityEngine.EventSystems {
-	public class BaseEventData {
-		public bool used { get; private set; }
+	public class BaseEventData {}
 
-		public void Use() {
-			used = true;
-		}
-	}
-
-	public class PointerEventData : BaseEventData {
-		public Vector2 position { get; set; }
-		public Vector2 delta { get; set; }
-		public bool dragging { get; set; }
-		public int clickCount { get; set; }
-	}
+	public class PointerEventData : BaseEventData {}
 
 	public enum EventTriggerType {
 		PointerEnter, PointerExit, PointerDown, PointerUp, PointerClick, Drag, Drop, Scroll, UpdateSelected,

@@ -41,8 +41,6 @@ namespace UnityEngine {
 		readonly List<UIVertex> m_Verts = new List<UIVertex>();
 
 		public IList<UIVertex> verts { get { return m_Verts; } }
-		public int lineCount { get; private set; }
-		public int fontSizeUsedForBestFit { get; private set; }
 
 		struct Glyph {
 			public char c;
@@ -51,7 +49,6 @@ namespace UnityEngine {
 
 		public void Invalidate() {
 			m_Verts.Clear();
-			lineCount = 0;
 		}
 
 		public bool Populate(string str, TextGenerationSettings settings) {
@@ -66,11 +63,9 @@ namespace UnityEngine {
 				}
 				lines = Layout(str, settings, size);
 			}
-			fontSizeUsedForBestFit = size;
 			float advance = size / 2f, lineHeight = size * settings.lineSpacing;
 			if (settings.verticalOverflow == VerticalWrapMode.Truncate && settings.generationExtents.y > 0)
 				lines = lines.Take(Math.Max(1, (int)(settings.generationExtents.y / lineHeight))).ToList();
-			lineCount = lines.Count;
 			Vector2 ext = settings.generationExtents;
 			float left = -settings.pivot.x * ext.x, bottom = -settings.pivot.y * ext.y;
 			int column = (int)settings.textAnchor % 3, row = (int)settings.textAnchor / 3;

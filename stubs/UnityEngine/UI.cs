@@ -28,8 +28,6 @@ namespace UnityEngine {
 		public Vector3 position;
 		public Color32 color;
 		public Vector2 uv0;
-
-		public static UIVertex simpleVert { get { return new UIVertex { color = new Color32(255, 255, 255, 255) }; } }
 	}
 }
 
@@ -70,22 +68,12 @@ namespace UnityEngine.UI {
 	public class VertexHelper {
 		readonly List<UIVertex> verts = new List<UIVertex>();
 
-		public int currentVertCount { get { return verts.Count; } }
-
 		public void Clear() {
 			verts.Clear();
 		}
 
 		public void AddUIVertexQuad(UIVertex[] quad) {
 			verts.AddRange(quad);
-		}
-
-		public void PopulateUIVertex(ref UIVertex vertex, int i) {
-			vertex = verts[i];
-		}
-
-		public void SetUIVertex(UIVertex vertex, int i) {
-			verts[i] = vertex;
 		}
 
 		public void GetUIVertexStream(List<UIVertex> stream) {

@@ -21,7 +21,6 @@ namespace UnityEngine.Video {
 		public bool isPrepared { get; private set; }
 		public bool isPlaying { get; private set; }
 		public double time { get; set; }
-		public double length { get { return isPrepared ? StandInLength : 0; } }
 		public Texture texture { get; private set; }
 		public uint width { get { return isPrepared ? (uint)StandInWidth : 0; } }
 		public uint height { get { return isPrepared ? (uint)StandInHeight : 0; } }

@@ -33,8 +33,6 @@ namespace UnityEngine.UI
             }
         }
 
-        public Sprite sprite { get { return _Sprite; } }
-
         public override Texture mainTexture { get { return _Sprite == null ? null : _Sprite.texture; } }
 
         public void AcceptSprite(Sprite sprite, SpriteAcceptorParam param)
