@@ -90,7 +90,9 @@ public class LabelTests : LuaTest {
 		label.text = "A";
 		Run("label.shwoOutline = true label.outlineEffectColor = {r = 1, g = 0, b = 0, a = 1}");
 		Assert.Equal(20, Mesh().Length);
-		Run("UnityEngine.UI.YLabel.s_ShowOutline = false");
+		Run("UnityEngine.UI.YLabel.s_ShowOutline = false label.shwoShadow = true");
+		Assert.Equal(8, Mesh().Length);
+		Run("UnityEngine.UI.YLabel.s_ShowShadow = false");
 		Assert.Equal(4, Mesh().Length);
 
 		Run("label:SetTopColor({r = 1, g = 0, b = 0, a = 1}) label:SetBottomColor({r = 0, g = 1, b = 0, a = 1}) label.showGradient = true");
