@@ -9,7 +9,6 @@ namespace UnityEngine.UI
     /// </summary>
     public class YButton : YSelectable, IPointerClickHandler
     {
-        private Action<LuaTable, YSelectable, LuaTable> _LuaHandler;
         private float _CDTime;
         private float _LastClickTime = float.NegativeInfinity;
 
@@ -20,15 +19,7 @@ namespace UnityEngine.UI
 
         public void SetClickHandler(LuaTable target, Action<LuaTable, YSelectable, LuaTable> handler, LuaTable param)
         {
-            _LuaTarget = target;
-            _LuaHandler = handler;
-            _LuaParam = param;
-        }
-
-        public override void ClearLuaHandler()
-        {
-            base.ClearLuaHandler();
-            _LuaHandler = null;
+            SetLuaHandler(target, handler, param);
         }
 
         /// <summary>
@@ -59,8 +50,9 @@ namespace UnityEngine.UI
             if (Time.unscaledTime - _LastClickTime < _CDTime)
                 return;
             _LastClickTime = Time.unscaledTime;
-            if (_LuaHandler != null)
-                _LuaHandler(_LuaTarget, this, _LuaParam);
+            var handler = _LuaHandler as Action<LuaTable, YSelectable, LuaTable>;
+            if (handler != null)
+                handler(_LuaTarget, this, _LuaParam);
         }
     }
 }

@@ -1,20 +1,28 @@
+using System;
 using SLua;
 
 namespace UnityEngine.UI
 {
     /// <summary>
-    /// The game's selectable, base of YButton and YToggle: the Lua target and param that their
-    /// handlers are called with.
+    /// The game's selectable, base of YButton and YToggle: the Lua handler, and the target and
+    /// param that it is called with.
     /// </summary>
     public class YSelectable : Selectable
     {
         protected LuaTable _LuaTarget;
+        protected Delegate _LuaHandler;
         protected LuaTable _LuaParam;
 
-        public virtual void ClearLuaHandler()
+        protected void SetLuaHandler(LuaTable target, Delegate handler, LuaTable param)
         {
-            _LuaTarget = null;
-            _LuaParam = null;
+            _LuaTarget = target;
+            _LuaHandler = handler;
+            _LuaParam = param;
+        }
+
+        public void ClearLuaHandler()
+        {
+            SetLuaHandler(null, null, null);
         }
     }
 }

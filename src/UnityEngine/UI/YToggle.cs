@@ -34,7 +34,6 @@ namespace UnityEngine.UI
 
         [SerializeField] private YToggleGroup _Group;
         [SerializeField] private bool _IsOn;
-        private Action<LuaTable, YSelectable, bool, LuaTable> _LuaHandler;
 
         public YToggleGroup group
         {
@@ -55,15 +54,7 @@ namespace UnityEngine.UI
 
         public void SetToggleHandler(LuaTable target, Action<LuaTable, YSelectable, bool, LuaTable> handler, LuaTable param)
         {
-            _LuaTarget = target;
-            _LuaHandler = handler;
-            _LuaParam = param;
-        }
-
-        public override void ClearLuaHandler()
-        {
-            base.ClearLuaHandler();
-            _LuaHandler = null;
+            SetLuaHandler(target, handler, param);
         }
 
         // Outside the editor a toggle has nothing to rebuild, as Unity's Toggle.
@@ -115,8 +106,9 @@ namespace UnityEngine.UI
             }
             PlayEffect(toggleTransition == ToggleTransition.None);
             onValueChanged.Invoke(_IsOn);
-            if (_LuaHandler != null)
-                _LuaHandler(_LuaTarget, this, _IsOn, _LuaParam);
+            var handler = _LuaHandler as Action<LuaTable, YSelectable, bool, LuaTable>;
+            if (handler != null)
+                handler(_LuaTarget, this, _IsOn, _LuaParam);
         }
 
         private void PlayEffect(bool instant)
