@@ -1,6 +1,7 @@
 // Replacement of the SLua library's LuaSvr: creates the Lua state, runs every reg of the game's
 // bind list (BindCustom.GetBindList, found by name as SLua finds it), then runs the game's scripts.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -8,10 +9,14 @@ using KeraLua;
 
 namespace SLua {
 	public class LuaSvr {
+		// A state lives as long as the program: KeraLua's finalizer would close it and run Lua's
+		// __gc callbacks on a state that KeraLua no longer knows, and delegates may still call it.
+		static readonly List<Lua> states = new List<Lua>();
 		readonly Lua state;
 
 		public LuaSvr() {
 			state = new Lua();
+			lock (states) states.Add(state);
 			LuaObject.init(state);
 			var list = (Action<IntPtr>[])findType("BindCustom").GetMethod("GetBindList").Invoke(null, null);
 			foreach (Action<IntPtr> reg in list)
