@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -141,5 +142,31 @@ public class WindowTests : LuaTest {
 		Run("group:ClearLuaHandler() seen = {} group:UpdateGroup() group.direction = 0 group:InitGroup(2)");
 		Assert.Equal(0L, Run("return #seen"));
 		Assert.Equal(new Vector2(200, 0), ((RectTransform)group.GetCellByIndex(2).transform).anchoredPosition);
+	}
+
+	[Fact]
+	public void ClonedCellsHaveTheirOwnHandlersAndMeshes() {
+		var group = window.transform.Find("RootUI/Items").GetComponent<YScrollItemGroup>();
+		var cell = new GameObject("Cell");
+		new GameObject("Label").AddComponent<YTouchableLabel>().transform.SetParent(cell.transform);
+		cell.SetActive(false);
+		group.cellPrefab = cell;
+		svr["group"] = group;
+		Run(@"
+			clicked = {}
+			local function f(target, data) clicked[#clicked + 1] = 'cell' .. target.index end
+			group:SetluaUpdateCellCallback({}, function(target, index, cell)
+				local _, label = ZALBENO.UIUtil.GetYLabel(cell, 'Label')
+				label.text = 'Item ' .. string.rep('#', index)
+				label:SetClickHandler({index = index}, f)
+			end)
+			group:InitGroup(3)");
+		var labels = Enumerable.Range(1, 3).Select(i => group.GetCellByIndex(i).GetComponentInChildren<YTouchableLabel>()).ToList();
+		foreach (YTouchableLabel label in labels) {
+			((IPointerClickHandler)label).OnPointerClick(new PointerEventData());
+			label.Rebuild(CanvasUpdate.PreRender);
+		}
+		Assert.Equal("cell1 cell2 cell3", Run("return table.concat(clicked, ' ')"));
+		Assert.Equal(new[] { 20, 24, 28 }, labels.Select(l => l.canvasRenderer.vertices.Count));
 	}
 }

@@ -79,33 +79,56 @@ namespace UnityEngine {
 	}
 
 	public partial class Object {
-		// Clones the object with its children and their components' fields; the clone wakes once
-		// it is whole, under parent when one is given.
+		// Clones the object with its children and their components, the way the engine does: the
+		// clone wakes once it is whole, under parent when one is given.
 		public static GameObject Instantiate(GameObject original, Transform parent = null) {
-			GameObject clone = copy(original, parent);
+			var clones = new Dictionary<Object, Object>();
+			GameObject clone = copy(original, parent, clones);
+			foreach (KeyValuePair<Object, Object> pair in clones)
+				if (pair.Key is Component c && !(c is Transform))
+					copyFields(c, pair.Value, clones);
 			clone.name = original.name + "(Clone)";
 			clone.SetActive(original.activeSelf);
 			return clone;
 		}
 
-		static GameObject copy(GameObject original, Transform parent) {
+		static GameObject copy(GameObject original, Transform parent, Dictionary<Object, Object> clones) {
 			var clone = new GameObject(original.name);
 			clone.SetActive(false);
 			clone.transform.SetParent(parent);
+			clones[original] = clone;
+			clones[original.transform] = clone.transform;
 			var rect = (RectTransform)clone.transform;
-			rect.sizeDelta = ((RectTransform)original.transform).sizeDelta;
-			rect.anchoredPosition = ((RectTransform)original.transform).anchoredPosition;
+			var from = (RectTransform)original.transform;
+			rect.sizeDelta = from.sizeDelta;
+			rect.anchoredPosition = from.anchoredPosition;
+			rect.pivot = from.pivot;
 			foreach (Component c in original.components.Skip(1)) {
 				Component d = clone.attach((Component)Activator.CreateInstance(c.GetType()));
-				for (Type t = c.GetType(); t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
-					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-						f.SetValue(d, f.GetValue(c));
+				clones[c] = d;
 				if (c is Behaviour b)
 					((Behaviour)d).enabled = b.enabled;
 			}
 			foreach (Transform child in original.transform.children)
-				copy(child.gameObject, clone.transform).SetActive(child.gameObject.activeSelf);
+				copy(child.gameObject, clone.transform, clones).SetActive(child.gameObject.activeSelf);
 			return clone;
+		}
+
+		// Only the fields that the engine serialises: public or [SerializeField], not
+		// [NonSerialized], holding a value, a string or an engine object; an object inside the
+		// cloned hierarchy becomes its clone. Every other field, a class such as an event or a
+		// list among them, keeps what the new component's constructor gave it.
+		static void copyFields(Component c, Object d, Dictionary<Object, Object> clones) {
+			for (Type t = c.GetType(); t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
+					if (!(f.IsPublic || f.IsDefined(typeof(SerializeField))) || f.IsDefined(typeof(NonSerializedAttribute)))
+						continue;
+					object value = f.GetValue(c);
+					if (typeof(Object).IsAssignableFrom(f.FieldType))
+						f.SetValue(d, value != null && clones.TryGetValue((Object)value, out Object clone) ? clone : value);
+					else if (f.FieldType.IsValueType || f.FieldType == typeof(string))
+						f.SetValue(d, value);
+				}
 		}
 	}
 

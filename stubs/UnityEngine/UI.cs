@@ -84,8 +84,8 @@ namespace UnityEngine.UI {
 
 	[RequireComponent(typeof(CanvasRenderer))]
 	public class Graphic : EventSystems.UIBehaviour, ICanvasElement {
-		Color m_Color = Color.white;
-		bool m_RaycastTarget = true;
+		[SerializeField] Color m_Color = Color.white;
+		[SerializeField] bool m_RaycastTarget = true;
 		internal bool verticesDirty, materialDirty, layoutDirty;
 
 		public virtual Color color { get { return m_Color; } set { m_Color = value; SetVerticesDirty(); } }
@@ -162,8 +162,8 @@ namespace UnityEngine.UI {
 	public class MaskableGraphic : Graphic {}
 
 	public class RawImage : MaskableGraphic {
-		Texture m_Texture;
-		Rect m_UVRect = new Rect(0, 0, 1, 1);
+		[SerializeField] Texture m_Texture;
+		[SerializeField] Rect m_UVRect = new Rect(0, 0, 1, 1);
 
 		public Texture texture { get { return m_Texture; } set { m_Texture = value; SetMaterialDirty(); } }
 		public Rect uvRect { get { return m_UVRect; } set { m_UVRect = value; SetVerticesDirty(); } }
@@ -176,7 +176,9 @@ namespace UnityEngine.UI {
 	public class Image : MaskableGraphic {}
 
 	public class Text : MaskableGraphic {
-		public string text { get; set; } = "";
+		[SerializeField] string m_Text = "";
+
+		public string text { get { return m_Text; } set { m_Text = value; } }
 	}
 
 	public class Button : Selectable {}
@@ -185,6 +187,8 @@ namespace UnityEngine.UI {
 	public class Toggle : Selectable {}
 
 	public class InputField : Selectable {
-		public string text { get; set; } = "";
+		[SerializeField] string m_Text = "";
+
+		public string text { get { return m_Text; } set { m_Text = value; } }
 	}
 }
