@@ -82,4 +82,18 @@ public class MovieTests : LuaTest {
 		Run("movie.keepAspectRatio = false movie:SetNativeSize()");
 		Assert.Equal(new Vector2(640, 360), rect.sizeDelta);
 	}
+
+	[Fact]
+	public void PlayTakesTheVideoNamedNow() {
+		Assert.Equal("true 640 false", Run(@"
+			movie.video = 'no-such.mp4'
+			movie:Play(true)
+			movie.video = 'intro.mp4'
+			movie:Play(true)
+			local out = {tostring(movie.playing), movie.videoWidth}
+			movie.video = 'no-such.mp4'
+			movie:Play(true)
+			out[#out + 1] = tostring(movie.playing)
+			return table.concat(out, ' ')"));
+	}
 }

@@ -154,4 +154,19 @@ public class SpriteTests {
 		EngineLoop.Frame(0.125f);
 		Assert.Equal(0, PlayInterface.spriteMgr.LoadCount(new ResID(5002)));
 	}
+
+	[Fact]
+	public void ARequestReleasedBeforeItArrivesIsNotDelivered() {
+		var first = Animation(YSpriteAnimation.PlayModel.Loop);
+		var second = Animation(YSpriteAnimation.PlayModel.Loop);
+		int before = PlayInterface.spriteMgr.LoadCount(Sheet);
+		first.Play();
+		second.Play();
+		second.Play();
+		UIUtil.DestroyUIGameObject(second.gameObject);
+		Assert.Equal(new[] { 0, 0 }, Frames(first, 0.25f));
+		Assert.Equal(before + 1, PlayInterface.spriteMgr.LoadCount(Sheet));
+		first.Clear();
+		Assert.Equal(before, PlayInterface.spriteMgr.LoadCount(Sheet));
+	}
 }

@@ -24,8 +24,14 @@ namespace ZALBENO
 		}
 
 
+		/// <summary>
+		/// Releases one load of id; a request of acceptor for id not yet delivered is cancelled.
+		/// </summary>
 		public void UnloadSprite(ResID id, ISpriteAcceptor acceptor)
 		{
+			int pending = _Pending.FindIndex(request => request.Key == id && request.Value == acceptor);
+			if (pending >= 0)
+				_Pending.RemoveAt(pending);
 			int count = LoadCount(id) - 1;
 			if (count > 0)
 			{

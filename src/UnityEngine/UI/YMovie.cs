@@ -84,12 +84,16 @@ namespace UnityEngine.UI
                 Load();
         }
 
+        // A player made for another file than video names now is closed and made again.
         private void Load()
         {
+            string url = Path.Combine(Application.streamingAssetsPath, _Video ?? "");
+            if (_Player != null && _Player.url != url)
+                Close();
             if (_Player != null)
                 return;
             _Player = gameObject.AddComponent<VideoPlayer>();
-            _Player.url = Path.Combine(Application.streamingAssetsPath, _Video ?? "");
+            _Player.url = url;
             _Player.isLooping = _Loop;
             _Player.SetDirectAudioVolume(0, _Volume);
             _Player.SetDirectAudioMute(0, _Mute);
