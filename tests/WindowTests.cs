@@ -169,4 +169,23 @@ public class WindowTests : LuaTest {
 		Assert.Equal("cell1 cell2 cell3", Run("return table.concat(clicked, ' ')"));
 		Assert.Equal(new[] { 20, 24, 28 }, labels.Select(l => l.canvasRenderer.vertices.Count));
 	}
+
+	[Fact]
+	public void BoundComponentsReachTheEngineMembersTheyInherit() {
+		Run(@"
+			movie = select(2, window:GetYMovie('RootUI/Intro'))
+			movie.video = 'intro.mp4'
+			movie.autoLoad = true
+			movie.enabled = false");
+		Assert.False(window.GetYMovie("RootUI/Intro").enabled);
+		Assert.Equal("false 640 true true", Run(@"
+			local out = {tostring(movie.enabled)}
+			movie.enabled = true
+			out[#out + 1] = movie.videoWidth
+			local _, button = window:GetYButton('RootUI/Confirm')
+			local _, label = ZALBENO.UIUtil.GetYLabel(button.gameObject, 'Label')
+			out[#out + 1] = tostring(label == select(2, window:GetYLabel('RootUI/Confirm/Label')))
+			out[#out + 1] = tostring(label.enabled and window.enabled)
+			return table.concat(out, ' ')"));
+	}
 }

@@ -23,11 +23,17 @@ local function unwrap(ok, ...)
 	if ok then return ... end
 	error((...), 2)
 end
+-- The nearest registered type among a class's parent and the parent's base types.
+local function base(c)
+	for _, name in ipairs(c.parents or {}) do
+		if classes[name] then return classes[name] end
+	end
+end
 local function find(c, kind, k)
 	while c do
 		local v = c[kind][k]
 		if v ~= nil then return v end
-		c = classes[c.parent]
+		c = base(c)
 	end
 end
 local function get(c, m, g, s, o, k)
@@ -52,8 +58,8 @@ function slua.begin(path)
 	end
 	return t, {m = {}, g = {}, s = {}, sm = {}, sg = {}, ss = {}}
 end
-function slua.finish(t, c, key, parent, ctor)
-	c.parent = parent
+function slua.finish(t, c, key, parents, ctor)
+	c.parents = parents
 	classes[key] = c
 	setmetatable(t, {
 		__index = function(_, k) return get(c, 'sm', 'sg', 'ss', t, k) end,
@@ -146,7 +152,11 @@ return slua";
 			L.PushCopy(-3);
 			L.PushCopy(-3);
 			L.PushString(self.FullName);
-			if (parent == null) L.PushNil(); else L.PushString(parent.FullName);
+			L.NewTable();
+			for (int i = 1; parent != null; parent = parent.BaseType, i++) {
+				L.PushString(parent.FullName);
+				L.RawSetInteger(-2, i);
+			}
 			if (con == null) L.PushNil(); else pushFunction(L, con);
 			call(L, 5, 0);
 			L.Pop(2);

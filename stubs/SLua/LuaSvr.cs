@@ -1,5 +1,6 @@
-// Replacement of the SLua library's LuaSvr: creates the Lua state, runs every reg of the game's
-// bind list (BindCustom.GetBindList, found by name as SLua finds it), then runs the game's scripts.
+// Replacement of the SLua library's LuaSvr: creates the Lua state, runs every reg of the engine's
+// bind list (BindUnity) and of the game's (BindCustom.GetBindList, found by name as SLua finds
+// it), then runs the game's scripts.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,7 +20,7 @@ namespace SLua {
 			lock (states) states.Add(state);
 			LuaObject.init(state);
 			var list = (Action<IntPtr>[])findType("BindCustom").GetMethod("GetBindList").Invoke(null, null);
-			foreach (Action<IntPtr> reg in list)
+			foreach (Action<IntPtr> reg in BindUnity.GetBindList().Concat(list))
 				reg(state.Handle);
 		}
 
