@@ -96,6 +96,7 @@ public class ButtonToggleTests : LuaTest {
 		toggle.graphic = new GameObject("check").AddComponent<YImage>();
 		go.SetActive(true);
 		Assert.Equal(0f, toggle.graphic.canvasRenderer.alpha);
+		EngineLoop.Frame(0.1f);
 		toggle.fadeDuration = 0.5f;
 		toggle.isOn = true;
 		EngineLoop.Play(0.25f, 0.125f);
@@ -105,5 +106,17 @@ public class ButtonToggleTests : LuaTest {
 		toggle.toggleTransition = YToggle.ToggleTransition.None;
 		toggle.isOn = false;
 		Assert.Equal(0f, toggle.graphic.canvasRenderer.alpha);
+	}
+
+	[Fact]
+	public void AGraphicSetBeforeTheFirstFrameShowsTheState() {
+		var window = Program.BuildWindow("ToggleWindow");
+		svr["window"] = window;
+		Run(@"
+			local _, toggle = window:GetYToggle('RootUI/Sound')
+			local _, check = window:GetYImage('RootUI/Icon')
+			toggle.graphic = check");
+		EngineLoop.Frame(0.1f);
+		Assert.Equal(0f, window.GetYImage("RootUI/Icon").canvasRenderer.alpha);
 	}
 }

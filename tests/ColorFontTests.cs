@@ -43,4 +43,14 @@ public class ColorFontTests : LuaTest {
 			g.color = {r = 0.5, g = 0, b = 0, a = 1}
 			return before .. ' ' .. f.size .. ' ' .. f.style .. ' ' .. f.color.r"));
 	}
+
+	[Fact]
+	public void ANewLabelTakesTheDefaultFont() {
+		Assert.Equal("1 0.5", Run(@"
+			local f = ZALBENO.UYFont.defaultFont
+			f.style = ZALBENO.UYFont.StyleBold
+			f.color = {r = 0.5, g = 0, b = 0, a = 1}
+			local _, label = UnityEngine.UI.YTouchableLabel()
+			return string.format('%d %g', label.fontStyle, label.normalColor.r)"));
+	}
 }

@@ -37,6 +37,11 @@ public class MathUtilTests : LuaTest {
 	}
 
 	[Fact]
+	public void SpacesMayNotSplitANumber() {
+		Assert.Equal("0 20 0", Run("return string.format('%g %g %g', r(M.CalcExpress('1 2')), r(M.CalcExpress('( 2 + 3 ) * 4')), r(M.CalcExpress('1. 5')))"));
+	}
+
+	[Fact]
 	public void NumbersAndGeometry() {
 		Assert.Equal("14 -4 3 4 5 90 25 2 true false 0.75 1 2 3 1.23", Run(@"
 			local p = r(M.Polar2cartesian(5, 90))

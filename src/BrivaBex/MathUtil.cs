@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using UYBase;
 
@@ -545,6 +546,9 @@ namespace BrivaBex
 		public static float CalcExpress(string expression)
 		{
 			int pos = 0;
+			// Spaces may stand between numbers and operators, not inside a number.
+			if (Regex.IsMatch(expression ?? "", @"[\d.] +[\d.]"))
+				return 0;
 			string s = (expression ?? "").Replace(" ", "");
 			try
 			{

@@ -40,12 +40,6 @@ namespace SLua {
 
 		// A global of the Lua state, as a script sees it.
 		public object this[string name] {
-			get {
-				state.GetGlobal(name);
-				object v = LuaObject.toType(state, -1, typeof(object));
-				state.Pop(1);
-				return v;
-			}
 			set {
 				LuaObject.push(state, value);
 				state.SetGlobal(name);

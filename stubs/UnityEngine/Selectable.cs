@@ -18,7 +18,7 @@ namespace UnityEngine.Events {
 }
 
 namespace UnityEngine.UI {
-	public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler {
+	public class Selectable : UIBehaviour {
 		[SerializeField] bool m_Interactable = true;
 
 		public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
@@ -26,10 +26,5 @@ namespace UnityEngine.UI {
 		public virtual bool IsInteractable() {
 			return m_Interactable;
 		}
-
-		public virtual void OnPointerDown(PointerEventData eventData) {}
-		public virtual void OnPointerUp(PointerEventData eventData) {}
-		public virtual void OnPointerEnter(PointerEventData eventData) {}
-		public virtual void OnPointerExit(PointerEventData eventData) {}
 	}
 }

@@ -3,21 +3,14 @@
 using System.Collections.Generic;
 
 namespace UnityEngine {
-	public class Texture : Object {
-		public int width { get; internal set; } = 64;
-		public int height { get; internal set; } = 64;
-	}
+	public class Texture : Object {}
 
 	public class Texture2D : Texture {
-		public Texture2D(int width, int height) {
-			this.width = width;
-			this.height = height;
-		}
+		public Texture2D(int width, int height) {}
 	}
 
 	public class Sprite : Object {
 		public Texture2D texture { get; internal set; }
-		public Rect rect { get { return new Rect(0, 0, texture.width, texture.height); } }
 	}
 
 	public class Material : Object {
@@ -90,7 +83,6 @@ namespace UnityEngine.UI {
 
 		public virtual Color color { get { return m_Color; } set { m_Color = value; SetVerticesDirty(); } }
 		public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
-		public virtual Material material { get; set; }
 		public virtual Texture mainTexture { get { return null; } }
 		public RectTransform rectTransform { get { return transform as RectTransform; } }
 		public CanvasRenderer canvasRenderer { get { return GetComponent<CanvasRenderer>(); } }

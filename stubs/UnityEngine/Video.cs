@@ -51,7 +51,6 @@ namespace UnityEngine.Video {
 		public void SetDirectAudioVolume(ushort trackIndex, float volume) { this.volume = volume; }
 		public float GetDirectAudioVolume(ushort trackIndex) { return volume; }
 		public void SetDirectAudioMute(ushort trackIndex, bool mute) { this.mute = mute; }
-		public bool GetDirectAudioMute(ushort trackIndex) { return mute; }
 
 		void Update() {
 			if (!isPlaying)

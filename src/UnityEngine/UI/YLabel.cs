@@ -29,7 +29,7 @@ namespace UnityEngine.UI
         [SerializeField] private Font _Font = Font.CreateDynamicFontFromOSFont("Arial", UYFont.defaultFont.size);
         [SerializeField] private string _Text = "";
         [SerializeField] private int _FontSize = UYFont.defaultFont.size;
-        [SerializeField] private FontStyle _FontStyle = FontStyle.Normal;
+        [SerializeField] private FontStyle _FontStyle = UYFont.defaultFont.style;
         [SerializeField] private float _LineSpacing = 1;
         [SerializeField] private bool _RichText = true;
         [SerializeField] private TextAnchor _Alignment = TextAnchor.UpperLeft;
@@ -41,7 +41,7 @@ namespace UnityEngine.UI
 
         [SerializeField] private string _ConfigColor;
         [SerializeField] private string _PressConfigColor;
-        [SerializeField] private Color _NormalColor = UYColor.TextWhite;
+        [SerializeField] private Color _NormalColor = UYFont.defaultFont.color;
         [SerializeField] private Color _PressColor = UYColor.Pressed;
         private LabelTouchState _TouchState = LabelTouchState.normal;
 

@@ -69,6 +69,12 @@ namespace UnityEngine.UI
             PlayEffect(true);
         }
 
+        // A graphic assigned before the first frame shows the state at once.
+        protected override void Start()
+        {
+            PlayEffect(true);
+        }
+
         protected override void OnDisable()
         {
             SetToggleGroup(null, false);
