@@ -25,7 +25,7 @@ local function unwrap(ok, ...)
 end
 -- The nearest registered type among a class's parent and the parent's base types.
 local function base(c)
-	for _, name in ipairs(c.parents or {}) do
+	for _, name in ipairs(c.parents) do
 		if classes[name] then return classes[name] end
 	end
 end
