@@ -12,7 +12,7 @@ public class Lua_UnityEngine_UI_YMaskableGraphic : SLua.LuaObject
 		int result;
 		try
 		{
-			UnityEngine.UI.YMaskableGraphic o = new UnityEngine.UI.YMaskableGraphic();
+			UnityEngine.UI.YMaskableGraphic o = new UnityEngine.GameObject().AddComponent<UnityEngine.UI.YMaskableGraphic>();
 			// Lua receives two values, a success flag then the instance, so the returned count
 			// must stay 2.
 			SLua.LuaObject.pushValue(l, true);

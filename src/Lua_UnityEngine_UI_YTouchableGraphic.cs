@@ -9,7 +9,7 @@ public class Lua_UnityEngine_UI_YTouchableGraphic : SLua.LuaObject {
     [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
     public static int constructor(System.IntPtr l) {
         try {
-            UnityEngine.UI.YTouchableGraphic instance = new UnityEngine.UI.YTouchableGraphic();
+            UnityEngine.UI.YTouchableGraphic instance = new UnityEngine.GameObject().AddComponent<UnityEngine.UI.YTouchableGraphic>();
             SLua.LuaObject.pushValue(l, true);
             // The cast selects the pushValue overload for Unity objects.
             SLua.LuaObject.pushValue(l, (UnityEngine.Object)instance);

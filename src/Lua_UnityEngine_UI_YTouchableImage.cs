@@ -16,7 +16,7 @@ public class Lua_UnityEngine_UI_YTouchableImage : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int constructor(IntPtr l) {
 		try {
-			UnityEngine.UI.YTouchableImage o = new UnityEngine.UI.YTouchableImage();
+			UnityEngine.UI.YTouchableImage o = new GameObject().AddComponent<UnityEngine.UI.YTouchableImage>();
 			// The success flag goes first, then the new object. The 2 returned tells Lua that both
 			// values were pushed.
 			pushValue(l,true);

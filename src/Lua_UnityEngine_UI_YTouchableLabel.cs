@@ -16,7 +16,7 @@ public class Lua_UnityEngine_UI_YTouchableLabel : LuaObject {
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static public int constructor(IntPtr l) {
 		try {
-			UnityEngine.UI.YTouchableLabel o = new UnityEngine.UI.YTouchableLabel();
+			UnityEngine.UI.YTouchableLabel o = new GameObject().AddComponent<UnityEngine.UI.YTouchableLabel>();
 			// Returns two values: true, then the new label object.
 			pushValue(l,true);
 			pushValue(l,o);

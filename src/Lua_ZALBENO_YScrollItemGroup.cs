@@ -8,7 +8,7 @@ public class Lua_ZALBENO_YScrollItemGroup : SLua.LuaObject {
 	public static int constructor(System.IntPtr l) {
 		try {
 			ZALBENO.YScrollItemGroup o;
-			o=new ZALBENO.YScrollItemGroup();
+			o=new UnityEngine.GameObject().AddComponent<ZALBENO.YScrollItemGroup>();
 			// The leading true marks success; the new object follows it, so the function returns
 			// 2.
 			SLua.LuaObject.pushValue(l,true);

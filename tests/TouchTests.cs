@@ -63,6 +63,21 @@ public class TouchTests : LuaTest {
 	}
 
 	[Fact]
+	public void ScriptsMakeComponentsOnAGameObject() {
+		Assert.Equal("true true true true true 1", Run(@"
+			local made = {}
+			for _, T in ipairs({UnityEngine.UI.YTouchableGraphic, UnityEngine.UI.YTouchableImage, UnityEngine.UI.YTouchableLabel,
+					UnityEngine.UI.YMaskableGraphic, ZALBENO.YScrollItemGroup}) do
+				local _, c = T()
+				made[#made + 1] = tostring(c.gameObject ~= nil)
+			end
+			local _, label = UnityEngine.UI.YTouchableLabel()
+			label.text = 'a'
+			made[#made + 1] = tostring(label.preferredHeight > 0 and 1 or 0)
+			return table.concat(made, ' ')"));
+	}
+
+	[Fact]
 	public void TriggerEntriesGetTheirEvents() {
 		var trigger = new GameObject("trigger").AddComponent<YEventTrigger>();
 		trigger.triggers.Add(new YEventTrigger.YEntry());
