@@ -107,6 +107,13 @@ public class SpriteTests {
 		Assert.Equal(new[] { 3, 3, 3, 3 }, Frames(anim, 0.5f));
 		PlayInterface.gamePerformanceMgr.spriteAnimPaused = false;
 
+		var late = Animation(YSpriteAnimation.PlayModel.Loop);
+		late.Play();
+		late.Pause();
+		Frames(late, 0.25f);
+		late.Continue();
+		Assert.Equal(new[] { 0, 1, 1 }, Frames(late, 0.375f));
+
 		anim.Stop();
 		Assert.Equal(YSpriteAnimationState.Stop, anim.state);
 		Assert.Equal(new[] { -1, -1 }, Frames(anim, 0.25f));

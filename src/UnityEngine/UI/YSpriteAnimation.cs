@@ -262,7 +262,8 @@ namespace UnityEngine.UI
             // reload.
             _CellSize = new Vector2(1.0f / _RowCols.y, 1.0f / _RowCols.x);
             
-            if (_CurrentState == YSpriteAnimationState.Play)
+            // A sheet that arrives while paused shows its first frame, and Continue plays on.
+            if (_CurrentState == YSpriteAnimationState.Play || _CurrentState == YSpriteAnimationState.Pause)
             {
                 DoPlay();
             }
