@@ -52,14 +52,14 @@ namespace ZALBENO
 			ResID image, 
 			ResID highlight,
 			ResID pressed,
-			ResID disabeld,
+			ResID disabled,
 			int fontSize)
 		{
 			this.name = name;
 			this.imageID = image;
 			this.highlightID = highlight;
 			this.pressedID = pressed;
-			this.disabledID = disabeld;
+			this.disabledID = disabled;
 			this.fontSize = fontSize;
 		}
 	}

@@ -80,7 +80,7 @@ namespace UnityEngine.UI
 
         int _CurrentRealFrame;
         Vector2 _CellSize;
-        private float _InternalTime
+        private float _IntervalTime
         {
             // Frames are spaced evenly so the first lands at time 0 and the last at _Duration: 1 s
             // over 5 frames gives 0.25 s per frame.
@@ -100,15 +100,15 @@ namespace UnityEngine.UI
         CanvasRenderer _CanvasRenderer;
 
         int _CurrentRow { get { return Mathf.FloorToInt(currentFrame / (int)_RowCols.y); } }
-        int _CurrentCols { get { return currentFrame % (int)_RowCols.y; } }
+        int _CurrentCol { get { return currentFrame % (int)_RowCols.y; } }
 
-        private Vector2 _CurrentUVPostion
+        private Vector2 _CurrentUVPosition
         {
             get
             {
                 return new Vector2()
                 {
-                    x = (_CurrentCols) / _RowCols.y,
+                    x = (_CurrentCol) / _RowCols.y,
                     y = (1.0f - (_CurrentRow + 1) / _RowCols.x),
                 };
             }
@@ -118,7 +118,7 @@ namespace UnityEngine.UI
         {
             get
             {
-                Rect rect = new Rect(_CurrentUVPostion, _CellSize);
+                Rect rect = new Rect(_CurrentUVPosition, _CellSize);
                 return rect;
             }
         }
@@ -149,7 +149,7 @@ namespace UnityEngine.UI
             if (_PlayModel == PlayModel.Loop)
                 _LifeTime = -1.0f;
             else if (_PlayModel == PlayModel.Once)
-                _LifeTime = _InternalTime * _Count;
+                _LifeTime = _IntervalTime * _Count;
 
             _Play();
         }
@@ -175,7 +175,7 @@ namespace UnityEngine.UI
         public void Play(int loopCount)
         {
             // The total time for all loops: 0.25 s per frame × 5 frames × 2 loops = 2.5 s.
-            _LifeTime = _InternalTime * _Count * loopCount;
+            _LifeTime = _IntervalTime * _Count * loopCount;
             _LoopCount = loopCount;
 
             _Play();
@@ -355,7 +355,7 @@ namespace UnityEngine.UI
 
         private void UpdateCurrentRealFrame()
         {
-            _CurrentRealFrame = (int)Mathf.FloorToInt(_RunTime / _InternalTime);
+            _CurrentRealFrame = (int)Mathf.FloorToInt(_RunTime / _IntervalTime);
             // This caps the frame index at the last frame of the last loop. For 2 loops of 5
             // frames the cap is 9, which Loop mode shows as frame 4.
             if (_LoopCount > 0 && _CurrentRealFrame > _LoopCount * count - 1)
