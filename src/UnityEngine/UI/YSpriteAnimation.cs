@@ -75,7 +75,7 @@ namespace UnityEngine.UI
                     // _CurrentUVRect reads _CurrentFrame, so the field must be assigned first.
                     _RawImage.uvRect = _CurrentUVRect;
                 }
-                }
+            }
         }
 
         int _CurrentRealFrame;
@@ -108,8 +108,8 @@ namespace UnityEngine.UI
             {
                 return new Vector2()
                 {
-                    x = (_CurrentCol) / _RowCols.y,
-                    y = (1.0f - (_CurrentRow + 1) / _RowCols.x),
+                    x = _CurrentCol / _RowCols.y,
+                    y = 1.0f - (_CurrentRow + 1) / _RowCols.x,
                 };
             }
         }
@@ -118,8 +118,7 @@ namespace UnityEngine.UI
         {
             get
             {
-                Rect rect = new Rect(_CurrentUVPosition, _CellSize);
-                return rect;
+                return new Rect(_CurrentUVPosition, _CellSize);
             }
         }
 
@@ -226,7 +225,7 @@ namespace UnityEngine.UI
 
             if (!_ImageID.isZero) {
                 _SpriteRequested = true;
-            	PlayInterface.spriteMgr.LoadSprite(_ImageID, this);
+                PlayInterface.spriteMgr.LoadSprite(_ImageID, this);
             }
         }
 
@@ -355,7 +354,7 @@ namespace UnityEngine.UI
 
         private void UpdateCurrentRealFrame()
         {
-            _CurrentRealFrame = (int)Mathf.FloorToInt(_RunTime / _IntervalTime);
+            _CurrentRealFrame = Mathf.FloorToInt(_RunTime / _IntervalTime);
             // This caps the frame index at the last frame of the last loop. For 2 loops of 5
             // frames the cap is 9, which Loop mode shows as frame 4.
             if (_LoopCount > 0 && _CurrentRealFrame > _LoopCount * count - 1)
