@@ -159,9 +159,7 @@ public class Lua_UnityEngine_UI_YToggle : SLua.LuaObject {
         try {
             UnityEngine.UI.YToggle self = (UnityEngine.UI.YToggle)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            // The cast to UnityEngine.Object makes the compiler bind the pushValue overload for
-            // Unity objects rather than the general object one.
-            SLua.LuaObject.pushValue(l, (UnityEngine.Object)self.graphic);
+            SLua.LuaObject.pushValue(l, self.graphic);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);
@@ -185,9 +183,7 @@ public class Lua_UnityEngine_UI_YToggle : SLua.LuaObject {
         try {
             UnityEngine.UI.YToggle self = (UnityEngine.UI.YToggle)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            // The cast to object selects the general pushValue overload, because the event is not
-            // a UnityEngine.Object.
-            SLua.LuaObject.pushValue(l, (object)self.onValueChanged);
+            SLua.LuaObject.pushValue(l, self.onValueChanged);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);
@@ -211,8 +207,7 @@ public class Lua_UnityEngine_UI_YToggle : SLua.LuaObject {
         try {
             UnityEngine.UI.YToggle self = (UnityEngine.UI.YToggle)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            // This uses the same Unity-object overload as graphic, for the same reason.
-            SLua.LuaObject.pushValue(l, (UnityEngine.Object)self.group);
+            SLua.LuaObject.pushValue(l, self.group);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);
@@ -329,6 +324,6 @@ public class Lua_UnityEngine_UI_YToggle : SLua.LuaObject {
         // A null constructor means scripts cannot create a YToggle and can only work with existing
         // ones. YSelectable is given as the parent type so members registered for it stay
         // reachable from a YToggle.
-        SLua.LuaObject.createTypeMetatable(l, (LuaInterface.LuaCSFunction)null, typeof(UnityEngine.UI.YToggle), typeof(UnityEngine.UI.YSelectable));
+        SLua.LuaObject.createTypeMetatable(l, null, typeof(UnityEngine.UI.YToggle), typeof(UnityEngine.UI.YSelectable));
     }
 }

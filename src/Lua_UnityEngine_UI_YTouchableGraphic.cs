@@ -11,8 +11,7 @@ public class Lua_UnityEngine_UI_YTouchableGraphic : SLua.LuaObject {
         try {
             UnityEngine.UI.YTouchableGraphic instance = new UnityEngine.GameObject().AddComponent<UnityEngine.UI.YTouchableGraphic>();
             SLua.LuaObject.pushValue(l, true);
-            // The cast selects the pushValue overload for Unity objects.
-            SLua.LuaObject.pushValue(l, (UnityEngine.Object)instance);
+            SLua.LuaObject.pushValue(l, instance);
             return 2;
         } catch (System.Exception e) {
             return SLua.LuaObject.error(l, e);

@@ -361,7 +361,7 @@ public class Lua_ZALBENO_UYFont : LuaObject {
 	static public int get_defaultFont(IntPtr l) {
 		try {
 			pushValue(l,true);
-			pushValue(l,(object)UYFont.defaultFont);
+			pushValue(l,UYFont.defaultFont);
 			return 2;
 		}
 		catch(Exception e) {
