@@ -77,7 +77,7 @@ namespace ZALBENO
 		/// </summary>
 		public YGuiConfig()
 		{
-			//−タを抽出し、保存する
+			//データを抽出し、保存する
 			PlayInterface.ReadYGuiConfig(_ImageDic, _ButtonDic);
 		}
 		
